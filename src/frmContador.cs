@@ -264,7 +264,7 @@ namespace Contador
                             {
                                 MessageBox.Show("");
                             }
-                            BaixarArquivo.DownloadArquivoFTP(CNPJ, cboProduto.Text, RetornaData, ts.Rows[k]["XMLs"].ToString(), CamposFTP.ArquivoLocal);
+                            BaixarArquivo.DownloadArquivoFTP(CNPJ, cboProduto.Text, RetornaData, ts.Rows[k]["XMLs"].ToString(), CamposFTP.ArquivoLocal + "AD");
                         }
                     }
                     axfpSpreadXML_Sheet1.ColumnCount = 10;
@@ -551,14 +551,18 @@ namespace Contador
         /// <summary>
         /// Turns the "00/0000" month box into the period folder name used on the server and
         /// locally. With literals excluded the text is "MMyyyy": NFE gives "yyyyMM", SAT and NFCE
-        /// give "MM-yyyy", and any other type gives "". All six digits must be typed, or Substring
-        /// throws.
+        /// give "MM-yyyy", and any other type gives "". An empty box gives "", for the listing's
+        /// "Insira uma data." check; a partly typed month makes Substring throw.
         /// </summary>
         private String MetodoAjustaData()
         {
             String Data = "";
             // This also leaves maskedData in this format for every later read of its Text.
             maskedData.TextMaskFormat = MaskFormat.ExcludePromptAndLiterals;
+            if (maskedData.Text == "")
+            {
+                return Data;
+            }
 
             if (cboProduto.Text == "NFE")
             {
@@ -699,7 +703,8 @@ namespace Contador
             {
                 // Opens the type folder, which holds one subfolder per period, rather than the
                 // period folder itself.
-                Process.Start("Explorer", Environment.CurrentDirectory + "\\Arquivos\\Contador\\" + CamposFTP.CNPJ + "\\Componente" + cboProduto.Text + "\\");
+                // A process's arguments get no path mapping, so the separators are this system's.
+                Process.Start("Explorer", (Environment.CurrentDirectory + "\\Arquivos\\Contador\\" + CamposFTP.CNPJ + "\\Componente" + cboProduto.Text + "\\").Replace('\\', Path.DirectorySeparatorChar));
             }
             catch
             {

@@ -56,6 +56,8 @@ namespace Contador
                 MessageBox.Show("Insira uma data.");
                 return;
             }
+            // Each listing starts on empty rows, so no colour or text of the last one stays.
+            axfpSpreadXML_Sheet1.RowCount = 0;
             DataTable ts = new DataTable();
             ts.Columns.Add("XMLs", typeof(string));
             if (cboProduto.Text == "NFE")
@@ -687,6 +689,8 @@ namespace Contador
         {
             frmConfig _alterarini = new frmConfig();
             _alterarini.ShowDialog();
+            // Mono raises no Activated when a modal dialog closes, so the config is reread here.
+            FrmContador_Activated(this, EventArgs.Empty);
         }
 
         private void FrmContador_Activated(object sender, EventArgs e)

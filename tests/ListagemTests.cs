@@ -43,6 +43,8 @@ namespace Contador.Tests
             Assert.True(Linha("axfpSpreadXML", 2).All(Texto => Texto == ""));
             TotaisConferem(3, "9,00", "51,05", "0,50", "0,34", "1,54", "0,00", "0,00", "1,25");
             Assert.True(File.Exists(Path.Combine(Pasta, "Arquivos/Contador/" + CNPJ + "/ComponenteNFCE/05-2024/NFCE35240511222333000181650010000004571765432104-caneve.xml")));
+            Lista("SAT", CNPJ, "052024");
+            Assert.NotEqual(Color.FromArgb(255, 99, 71).ToArgb(), Celulas.Rows[1].DefaultCellStyle.BackColor.ToArgb());
         }
 
         [Fact]

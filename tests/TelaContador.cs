@@ -27,7 +27,7 @@ namespace Contador.Tests
             Environment.CurrentDirectory = Pasta;
             Tela = new frmContador();
             Tela.Show();
-            Espera(() => Tela.ContainsFocus);
+            Espera(() => Controle<TextBox>("txtRepresentante").Text != "");
         }
 
         public void Dispose()

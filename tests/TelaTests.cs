@@ -27,7 +27,7 @@ namespace Contador.Tests
             Assert.Equal("NFE", Produto.Text);
             Assert.True(Controle<Button>("btnLerXML").Enabled);
             Assert.False(Controle<Button>("btnExcel").Enabled);
-            Assert.True(Espera(() => Controle<TextBox>("txtRepresentante").Text == "Escritório de Contabilidade"));
+            Assert.Equal("Escritório de Contabilidade", Controle<TextBox>("txtRepresentante").Text);
         }
 
         [Fact]
@@ -49,7 +49,7 @@ namespace Contador.Tests
             });
             Assert.Equal("Escritório de Contabilidade", Atual);
             Assert.Equal(new[] { "Logo:" + Logo, "Informacao:Nova mensagem" }, File.ReadAllLines(Path.Combine(Pasta, "Config.ini")));
-            Assert.True(Espera(() => Controle<TextBox>("txtRepresentante").Text == "Nova mensagem"));
+            Assert.Equal("Nova mensagem", Controle<TextBox>("txtRepresentante").Text);
             Assert.Equal(new Size(3, 2), Controle<PictureBox>("picLogo").Image.Size);
         }
 

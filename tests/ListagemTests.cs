@@ -37,14 +37,15 @@ namespace Contador.Tests
             Assert.Equal(new[] { "35240511222333000181650010000004561234567891", "03/05/2024", "3,60", "20,90", "0,50", "0,14", "0,63", "0,00", "0,00", "0,00" }, Linha("axfpSpreadXML", 0));
             Assert.Equal(new[] { "35240511222333000181650010000004571765432104", "17/05/2024", "5,40", "30,15", "0,00", "0,20", "0,91", "0,00", "0,00", "1,25" }, Linha("axfpSpreadXML", 1));
             DataGridView Celulas = (DataGridView)Controle<Control>("axfpSpreadXML").Controls[0];
-            Assert.NotEqual(Color.FromArgb(255, 99, 71).ToArgb(), Celulas.Rows[0].DefaultCellStyle.BackColor.ToArgb());
-            Assert.Equal(Color.FromArgb(255, 99, 71).ToArgb(), Celulas.Rows[1].DefaultCellStyle.BackColor.ToArgb());
+            int Vermelho = Color.FromArgb(255, 99, 71).ToArgb();
+            Assert.NotEqual(Vermelho, Celulas.Rows[0].DefaultCellStyle.BackColor.ToArgb());
+            Assert.Equal(Vermelho, Celulas.Rows[1].DefaultCellStyle.BackColor.ToArgb());
             // The cancel event is downloaded and counted, but read into no row.
             Assert.True(Linha("axfpSpreadXML", 2).All(Texto => Texto == ""));
             TotaisConferem(3, "9,00", "51,05", "0,50", "0,34", "1,54", "0,00", "0,00", "1,25");
             Assert.True(File.Exists(Path.Combine(Pasta, "Arquivos/Contador/" + CNPJ + "/ComponenteNFCE/05-2024/NFCE35240511222333000181650010000004571765432104-caneve.xml")));
             Lista("SAT", CNPJ, "052024");
-            Assert.NotEqual(Color.FromArgb(255, 99, 71).ToArgb(), Celulas.Rows[1].DefaultCellStyle.BackColor.ToArgb());
+            Assert.NotEqual(Vermelho, Celulas.Rows[1].DefaultCellStyle.BackColor.ToArgb());
         }
 
         [Fact]

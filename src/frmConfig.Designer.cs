@@ -50,14 +50,13 @@ namespace Contador
             // txtInformacao
             // 
             this.txtInformacao.Location = new System.Drawing.Point(90, 38);
-            this.txtInformacao.Multiline = true;
             this.txtInformacao.Name = "txtInformacao";
-            this.txtInformacao.Size = new System.Drawing.Size(282, 60);
+            this.txtInformacao.Size = new System.Drawing.Size(282, 20);
             this.txtInformacao.TabIndex = 3;
             // 
             // btnSalvar
             // 
-            this.btnSalvar.Location = new System.Drawing.Point(297, 108);
+            this.btnSalvar.Location = new System.Drawing.Point(297, 68);
             this.btnSalvar.Name = "btnSalvar";
             this.btnSalvar.Size = new System.Drawing.Size(75, 23);
             this.btnSalvar.TabIndex = 4;
@@ -69,7 +68,7 @@ namespace Contador
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(384, 143);
+            this.ClientSize = new System.Drawing.Size(384, 103);
             this.Controls.Add(this.lblLogo);
             this.Controls.Add(this.txtLogo);
             this.Controls.Add(this.lblInformacao);

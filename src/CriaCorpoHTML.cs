@@ -14,7 +14,7 @@ namespace Contador
             textoHTML += "<meta charset=\"utf-8\" />";
             textoHTML += "<title>Relatório Chave XML</title>";
             textoHTML += "<style>";
-            textoHTML += "table{font-family: arial, sans-serif;  border-collapse: collapse; width: 100 %;}";
+            textoHTML += "table{font-family: arial, sans-serif;  border-collapse: collapse; width: 100%;}";
             textoHTML += "td, th {border: 1px solid #dddddd;text-align: left;padding: 5px;}";
             textoHTML += "tr:nth-child(even) {background-color: #dddddd;}";
             textoHTML += "</style>";
@@ -30,8 +30,8 @@ namespace Contador
             textoHTML += "<th>VALOR DESCONTO</th>";
             textoHTML += "<th>VALOR PIS</th>";
             textoHTML += "<th>VALOR COFINS</th>";
-            textoHTML += "<th>VALOR ST</th>";
-            textoHTML += "<th>VALOR ST</th>";
+            textoHTML += "<th>VALOR PIS ST</th>";
+            textoHTML += "<th>VALOR COFINS ST</th>";
             textoHTML += "<th>VALOR OUTROS</th>";
             textoHTML += "</tr>";
 

@@ -51,7 +51,7 @@ namespace Contador
                 MessageBox.Show("CNPJ " + CNPJ + " inválido verifique o número");
                 return;
             }
-            if (maskedData.Text == "")
+            if (!maskedData.MaskCompleted)
             {
                 MessageBox.Show("Insira uma data.");
                 return;
@@ -68,9 +68,10 @@ namespace Contador
                     // period comes from MetodoAjustaData, so its form differs between NFE and the
                     // other two types.
                     strEnd = CamposFTP.urlDIRPHP + "CNPJ" + CNPJ + "/Componente" + cboProduto.Text + "/Data" + RetornaData + "/";
-                    System.Net.WebClient wc = new System.Net.WebClient();
-                    strHTML = wc.DownloadString(strEnd);
-                    wc.Dispose();
+                    using (System.Net.WebClient wc = new System.Net.WebClient())
+                    {
+                        strHTML = wc.DownloadString(strEnd);
+                    }
                     strHTML = strHTML.Trim();
                     // The listing page is reduced to a bare run of file names by deleting markup
                     // and known words of the page. Whole tags are removed before the bare "<" and
@@ -231,9 +232,10 @@ namespace Contador
                 try
                 {
                     strEnd = CamposFTP.urlDIRPHP + "CNPJ" + CNPJ + "/Componente" + cboProduto.Text + "/Data" + RetornaData + "/";
-                    System.Net.WebClient wc = new System.Net.WebClient();
-                    strHTML = wc.DownloadString(strEnd);
-                    wc.Dispose();
+                    using (System.Net.WebClient wc = new System.Net.WebClient())
+                    {
+                        strHTML = wc.DownloadString(strEnd);
+                    }
                     strHTML = strHTML.Trim();
                     strHTML = strHTML.Replace("<table>", "").Replace("<tr>", "").Replace("<td>", "").Replace("</td>", "").Replace("</tr>", "").Replace("</table>", "").Replace("<b>7</b>", "").Replace("D:", "");
                     strHTML = strHTML.Replace("<br/>", "").Replace("<b>", "").Replace("Notice", "").Replace("</b>", "").Replace(":", "").Replace("Undefined", "");
@@ -363,9 +365,10 @@ namespace Contador
                 try
                 {
                     strEnd = CamposFTP.urlDIRPHP + "CNPJ" + CNPJ + "/Componente" + cboProduto.Text + "/Data" + RetornaData + "/";
-                    System.Net.WebClient wc = new System.Net.WebClient();
-                    strHTML = wc.DownloadString(strEnd);
-                    wc.Dispose();
+                    using (System.Net.WebClient wc = new System.Net.WebClient())
+                    {
+                        strHTML = wc.DownloadString(strEnd);
+                    }
                     strHTML = strHTML.Trim();
                     strHTML = strHTML.Replace("<table>", "").Replace("<tr>", "").Replace("<td>", "").Replace("</td>", "").Replace("</tr>", "").Replace("</table>", "").Replace("<b>7</b>", "").Replace("D:", "");
                     strHTML = strHTML.Replace("<br/>", "").Replace("<b>", "").Replace("Notice", "").Replace("</b>", "").Replace(":", "").Replace("Undefined", "");
@@ -553,15 +556,15 @@ namespace Contador
         /// <summary>
         /// Turns the "00/0000" month box into the period folder name used on the server and
         /// locally. With literals excluded the text is "MMyyyy": NFE gives "yyyyMM", SAT and NFCE
-        /// give "MM-yyyy", and any other type gives "". An empty box gives "", for the listing's
-        /// "Insira uma data." check; a partly typed month makes Substring throw.
+        /// give "MM-yyyy", and any other type gives "". An empty or partly typed box gives "", for
+        /// the listing's "Insira uma data." check.
         /// </summary>
         private String MetodoAjustaData()
         {
             String Data = "";
             // This also leaves maskedData in this format for every later read of its Text.
             maskedData.TextMaskFormat = MaskFormat.ExcludePromptAndLiterals;
-            if (maskedData.Text == "")
+            if (!maskedData.MaskCompleted)
             {
                 return Data;
             }
@@ -674,8 +677,8 @@ namespace Contador
         private void RecuperaInformacoesINI()
         {
             // CaminhoLogo stays null until a "Logo:" line with a value is read, so no load is
-            // attempted before that.
-            if (CamposFTP.CaminhoLogo != null)
+            // attempted before that. A path with no file behind it keeps the logo shown.
+            if (CamposFTP.CaminhoLogo != null && File.Exists(CamposFTP.CaminhoLogo))
             {
                 picLogo.Load(CamposFTP.CaminhoLogo);
             }

@@ -74,6 +74,7 @@ namespace Contador.Tests
             Assert.Equal("Insira um CPNJ", Lista("NFE", "", "052024"));
             Assert.Equal("CNPJ 11222333000182 inválido verifique o número", Lista("NFE", "11222333000182", "052024"));
             Assert.Equal("Insira uma data.", Lista("NFE", CNPJ, ""));
+            Assert.Equal("Insira uma data.", Lista("NFE", CNPJ, "0520"));
             Assert.Equal("Cliente ainda não subiu os arquivos no servidor!", Lista("NFE", CNPJ, "062024"));
             Assert.False(Controle<Button>("btnExcel").Enabled);
         }

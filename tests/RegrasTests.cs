@@ -25,7 +25,7 @@ namespace Contador.Tests
             }
             Pagina += CriaCorpoHTML.FechaTabelaHTML() + CriaCorpoHTML.FechaHTML();
             Assert.Contains("<h2> CNPJ: 11222333000181</h2><table><tr><th>XML</th><th>DATA</th><th>VALOR ICMS</th><th>VALOR PRODUTO</th><th>VALOR DESCONTO</th>"
-                + "<th>VALOR PIS</th><th>VALOR COFINS</th><th>VALOR ST</th><th>VALOR ST</th><th>VALOR OUTROS</th></tr>", Pagina);
+                + "<th>VALOR PIS</th><th>VALOR COFINS</th><th>VALOR PIS ST</th><th>VALOR COFINS ST</th><th>VALOR OUTROS</th></tr>", Pagina);
             Assert.EndsWith("<tr><td>Chave</td><td>10/05/2024</td><td>1</td><td>2</td><td>3</td><td>4</td><td>5</td><td>6</td><td>7</td><td>8</td></tr></table></body></html>", Pagina);
         }
     }

@@ -51,6 +51,15 @@ namespace Contador.Tests
             Assert.Equal(new[] { "Logo:" + Logo, "Informacao:Nova mensagem" }, File.ReadAllLines(Path.Combine(Pasta, "Config.ini")));
             Assert.Equal("Nova mensagem", Controle<TextBox>("txtRepresentante").Text);
             Assert.Equal(new Size(3, 2), Controle<PictureBox>("picLogo").Image.Size);
+            // A logo path with no file behind it keeps the program open and the logo shown.
+            Clica(() => DuploClique.Invoke(Controle<TextBox>("txtCopyright"), new object[] { EventArgs.Empty }), Janela =>
+            {
+                Janela.Controls["txtLogo"].Text = Path.Combine(Pasta, "sem-logo.png");
+                Janela.Controls["txtInformacao"].Text = "Outra mensagem";
+                Botao(Janela, "Salvar").PerformClick();
+            });
+            Assert.Equal("Outra mensagem", Controle<TextBox>("txtRepresentante").Text);
+            Assert.Equal(new Size(3, 2), Controle<PictureBox>("picLogo").Image.Size);
         }
 
         [Fact]
